@@ -55,9 +55,9 @@ namespace BrisaLin.Forms
                 esNuevo = false;
 
             Application.ExecutablePath.ToString();
-            // ruta is the folder holding the executable, with no trailing backslash. For example,
+            // ruta is the folder holding the executable, with no trailing separator. For example,
             // "C:\App\x.exe" gives "C:\App".
-            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf("\\"));
+            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf(Path.DirectorySeparatorChar));
 
             // The reader SDK libraries must sit beside the executable. Each one is copied from the
             // Utils subfolder only when it is missing, so existing copies are never overwritten.
@@ -86,7 +86,7 @@ namespace BrisaLin.Forms
                 esNuevo = false;
 
             Application.ExecutablePath.ToString();
-            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf("\\"));
+            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf(Path.DirectorySeparatorChar));
 
             foreach (String fich in ficheros)
             {
@@ -310,8 +310,43 @@ namespace BrisaLin.Forms
         }       
 
         private void btnGuardar_Click(object sender, EventArgs e)
-        { 
-           
+        {
+            if (!huellaRegistrada || txtIdentificador.Text.Length != 4)
+            {
+                XtraMessageBox.Show("Registre las huellas y escriba un identificador de 4 dígitos", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            bool matched = false;
+            m_FPM.MatchTemplate(m_RegMin1, m_RegMin2, SecuGen.FDxSDKPro.Windows.SGFPMSecurityLevel.BELOW_NORMAL, ref matched);
+            if (!matched)
+            {
+                XtraMessageBox.Show("Las huellas no coinciden", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            bool guardado;
+            if (esNuevo)
+            {
+                guardado = servicio.Huella_NuevaHuella(m_RegMin1, m_RegMin2, Program.EMPRESA_ACTIVA.ToString(), txtIdentificador.Text, idUsuario, Program.CODIGO_EMPRESA_ACTIVA);
+                if (guardado)
+                {
+                    //Guardamos en el txt de huellas en local
+                    nombreArchivo = Program.RUTA_FICHERO;
+                    using (StreamWriter sw = new StreamWriter(nombreArchivo, true))
+                        sw.Write(Environment.NewLine + documento + "#" + txtIdentificador.Text + "#" + Program.EMPRESA_ACTIVA);
+                }
+            }
+            else
+                guardado = servicio.Huella_EditarHuella(m_RegMin1, m_RegMin2, Program.EMPRESA_ACTIVA.ToString(), identificadorUser);
+
+            if (guardado)
+            {
+                XtraMessageBox.Show("Huella guardada", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Close();
+            }
+            else
+                XtraMessageBox.Show("No se ha podido guardar la huella", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
 
