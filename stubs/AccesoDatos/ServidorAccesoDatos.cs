@@ -13,7 +13,7 @@ using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace AccesoDatos.Servidor
+namespace ServidorWeb
 {
     public class ServidorAccesoDatos : IDisposable
     {

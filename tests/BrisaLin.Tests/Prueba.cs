@@ -10,7 +10,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using AccesoDatos.Servidor;
+using ServidorWeb;
 using BrisaLin.Forms;
 using BrisaLin.Properties;
 
