@@ -28,7 +28,7 @@ namespace SecuGen.FDxSDKPro.Windows
 
     public class SGFingerPrintManager
     {
-        public const string VariableCarpeta = "SGFPM_IMAGENES";
+        private const string VariableCarpeta = "SGFPM_IMAGENES";
         private const int Ancho = 300, Alto = 400, BloqueAncho = 15, BloqueAlto = 20;
 
         private int siguiente;

@@ -70,7 +70,7 @@ namespace BrisaLin.Tests
             Assert.Equal("Huella guardada", Mensajes.Last());
             Assert.Equal("0050", Usuario(3)["IdentificadorUsuario"]);
             Assert.Equal(400, ((byte[])Usuario(3)["Huella2"]).Length);
-            Assert.Equal("\r\n87654321X#0050#1".Replace("\r\n", System.Environment.NewLine), File.ReadAllText(FicheroLocal));
+            Assert.Equal(System.Environment.NewLine + "87654321X#0050#1", File.ReadAllText(FicheroLocal));
         }
 
         [Fact]

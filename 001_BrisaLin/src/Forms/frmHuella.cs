@@ -55,7 +55,7 @@ namespace BrisaLin.Forms
                 esNuevo = false;
 
             Application.ExecutablePath.ToString();
-            // ruta is the folder holding the executable, with no trailing separator. For example,
+            // ruta is the folder holding the executable, with no trailing backslash. For example,
             // "C:\App\x.exe" gives "C:\App".
             ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf(Path.DirectorySeparatorChar));
 

@@ -8,9 +8,9 @@ namespace BrisaLin.Utils
     /// </summary>
     public static class PasswordStorage
     {
-        public const int Iteraciones = 10000;
-        public const int BytesSal = 16;
-        public const int BytesHash = 20;
+        private const int Iteraciones = 10000;
+        private const int BytesSal = 16;
+        private const int BytesHash = 20;
 
         /// <summary>
         /// Returns "PBKDF2:iterations:salt:hash", salt and hash in Base64, so that a receiver can

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace BrisaLin.BrivazoCheckIN.WS {
-    using System.Web.Services.Protocols;
     
     
     public partial class AccesoDatos {
