@@ -56,6 +56,8 @@ namespace SecuGen.FDxSDKPro.Windows
 
         public int OpenDevice(int port) => (int)(HayLector ? SGFPMError.ERROR_NONE : SGFPMError.ERROR_DEVICE_NOT_FOUND);
 
+        public int CloseDevice() => (int)SGFPMError.ERROR_NONE;
+
         public int SetLedOn(bool on) => (int)SGFPMError.ERROR_NONE;
 
         public int GetImage(byte[] buffer) => Captura(buffer, SGFPMError.ERROR_WRONG_IMAGE);

@@ -38,10 +38,21 @@ namespace BrisaLin.Tests
         }
 
         [Fact]
-        public void Asistente_PrimeraCapturaSinDedoAgotaElTiempoYCierra()
+        public void Asistente_CapturaSinDedoAgotaElTiempoYCierra()
         {
             Assert.Equal("Ponga el dedo en el Lector de Huellas", Asistente("3", "", false, "87654321X"));
             Assert.Equal(new[] { "Tiempo de espera agotado" }, Mensajes);
+
+            // One placement: the second capture times out. A finger put later must not be waited for.
+            Coloca("a");
+            using (System.Windows.Forms.Timer dedo = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                dedo.Tick += (s, e) => { if (Mensajes.Count >= 3) { dedo.Stop(); Coloca("a"); } };
+                dedo.Start();
+                Assert.Equal("Ponga el mismo dedo en el lector", Asistente("3", "", false, "87654321X"));
+            }
+            Assert.Equal(new[] { "Tiempo de espera agotado", "Tiempo de espera agotado" }, Mensajes);
+            Assert.Equal("", Usuario(3)["IdentificadorUsuario"].ToString());
         }
 
         [Fact]
@@ -66,7 +77,12 @@ namespace BrisaLin.Tests
             });
             AccesoDatos servicio = new AccesoDatos();
             Assert.Equal(1, servicio.Huella_DevuelveHuellaPorIdentificadorUsuario("0041", PasswordStorage.CreateHash("EMP001")).Tables[0].Rows.Count);
-            Assert.False(servicio.Huella_NuevaHuella(new byte[400], new byte[400], "1", "0050", "3", "OTRA"));
+
+            // The service refuses the new prints: the wizard says so instead of giving the identifier.
+            Coloca("aa");
+            Assert.StartsWith("Se ha producido un error (Identificador 42)", Asistente("3", "", false, "87654321X"));
+            Assert.Equal("", Usuario(3)["IdentificadorUsuario"].ToString());
+            Assert.False(File.Exists(FicheroLocal));
         }
     }
 }

@@ -163,6 +163,7 @@ namespace BrisaLin.Forms
             this.ShowIcon = false;
             this.Text = "Registro de Huella";
             this.Load += new System.EventHandler(this.frmHuella_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmHuella_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxR1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxR2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtIdentificador.Properties)).EndInit();

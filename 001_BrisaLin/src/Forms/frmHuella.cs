@@ -106,7 +106,11 @@ namespace BrisaLin.Forms
             MemoryStream mStream = new MemoryStream();
             byte[] pData = blob;
             mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
-            Bitmap bm = new Bitmap(mStream, false);
+            // GDI+ reads the stream for as long as a bitmap made from it lives, so the one returned
+            // is a copy that no longer needs it.
+            Bitmap bm;
+            using (Bitmap leida = new Bitmap(mStream, false))
+                bm = new Bitmap(leida);
             mStream.Dispose();
             return bm;
         }
@@ -188,6 +192,11 @@ namespace BrisaLin.Forms
             return iError;
         }
 
+        private void frmHuella_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Load opened the reader, so it is released when the form goes.
+            m_FPM.CloseDevice();
+        }
 
        
         private void btnHuella1_Click(object sender, EventArgs e)
@@ -216,6 +225,7 @@ namespace BrisaLin.Forms
                         lbH1.Text = "Huella registrada";
                     else
                         lbH1.Text = "Huella registrada nuevamente";
+                    huellaRegistrada = true;
                 }
             }
             else
@@ -228,7 +238,6 @@ namespace BrisaLin.Forms
                     XtraMessageBox.Show("Error inesperado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
-            huellaRegistrada = true;
             Cursor.Current = Cursors.Default;
         }
 
@@ -237,8 +246,10 @@ namespace BrisaLin.Forms
             Int32 iError;
             Bitmap bmp = new Bitmap(m_ImageWidth, m_ImageHeight);
             // The bitmap is attached before it is filled, so Refresh is needed to show the drawn
-            // pixels.
+            // pixels. The one it replaces is released.
+            Image anterior = picBox.Image;
             picBox.Image = (Image)bmp;
+            anterior?.Dispose();
             for (int i = 0; i < bmp.Width; i++)
             {
                 for (int j = 0; j < bmp.Height; j++)
@@ -276,6 +287,7 @@ namespace BrisaLin.Forms
                         lbH2.Text = "Huella registrada";
                     else
                         lbH2.Text = "Huella registrada nuevamente";
+                    huellaRegistrada = true;
                 }
             }
             else
@@ -288,7 +300,6 @@ namespace BrisaLin.Forms
                 XtraMessageBox.Show("Error inesperado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
-            huellaRegistrada = true;
             Cursor.Current = Cursors.Default;
         }
        

@@ -372,7 +372,7 @@ namespace BrisaLin.Forms
 
 
 
-        private void GuardarHuella(int iden)
+        private bool GuardarHuella(int iden)
         {
             byte[] b_huella1Bitmap = ImageToByte(pictureBoxR1.Image);
             byte[] b_huella2Bitmap = ImageToByte(pictureBoxR2.Image);
@@ -423,6 +423,8 @@ namespace BrisaLin.Forms
             {
                 this.Cursor = Cursors.Default;
             }
+
+            return id;
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
@@ -469,9 +471,17 @@ namespace BrisaLin.Forms
                 System.Windows.Forms.Application.DoEvents();
 
                 //Espera a que se tome la segunda huella
+                // Like the first capture, a failed second capture turns the reader off and ends the
+                // wizard.
                 do
                 {
                     iError = PideHuella2();
+                    if (!iError)
+                    {
+                        m_FPM.SetLedOn(false); // Apagar el lector de huellas
+                        this.Close();
+                        return;
+                    }
 
                 } while (!iError);
 
@@ -559,10 +569,10 @@ namespace BrisaLin.Forms
                             id = Convert.ToInt32(identificadorUser);
                         }
 
-                        if (id > 0)
+                        // A save that the service refuses takes the error branch, so no identifier is
+                        // shown for prints that were not kept.
+                        if (id > 0 && GuardarHuella(id))
                         {
-                            GuardarHuella(id);
-
                             System.Threading.Thread.Sleep(2000);
                             pictureBox1.Visible = false;
                             label1.Text = "Su identificador es " + id.ToString().PadLeft(4, '0');
@@ -607,8 +617,8 @@ namespace BrisaLin.Forms
 
             else
             {
-                // This turns the LED off only when the first capture fails, because PideHuella
-                // leaves it on.
+                // This turns the LED off when the first capture fails, because PideHuella leaves it
+                // on.
                 m_FPM.SetLedOn(false); // Apagar el lector de huellaes
 
                 this.Close();
