@@ -10,4 +10,4 @@ mono stubs/AccesoDatos/bin/Debug/net48/AccesoDatos.Servidor.exe 127.0.0.1 8090 d
 servidor=$!
 trap 'kill $servidor' EXIT
 sleep 1
-MONO_IOMAP=all mono 001_BrisaLin/bin/Debug/net48/BrisaLin.exe
+MONO_IOMAP=all mono BrisaLin/bin/Debug/net48/BrisaLin.exe
