@@ -54,10 +54,9 @@ namespace BrisaLin.Forms
             if (hayhuella == "1")
                 esNuevo = false;
 
-            Application.ExecutablePath.ToString();
             // ruta is the folder holding the executable, with no trailing backslash. For example,
             // "C:\App\x.exe" gives "C:\App".
-            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf(Path.DirectorySeparatorChar));
+            ruta = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar));
 
             // The reader SDK libraries must sit beside the executable. Each one is copied from the
             // Utils subfolder only when it is missing, so existing copies are never overwritten.
@@ -85,8 +84,7 @@ namespace BrisaLin.Forms
             if (hayhuella == "1")
                 esNuevo = false;
 
-            Application.ExecutablePath.ToString();
-            ruta = Application.ExecutablePath.ToString().Substring(0, Application.ExecutablePath.ToString().LastIndexOf(Path.DirectorySeparatorChar));
+            ruta = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar));
 
             foreach (String fich in ficheros)
             {
@@ -104,8 +102,7 @@ namespace BrisaLin.Forms
         public System.Drawing.Bitmap ByteToImage(byte[] blob)
         {
             MemoryStream mStream = new MemoryStream();
-            byte[] pData = blob;
-            mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
+            mStream.Write(blob, 0, blob.Length);
             // GDI+ reads the stream for as long as a bitmap made from it lives, so the one returned
             // is a copy that no longer needs it.
             Bitmap bm;
@@ -138,9 +135,6 @@ namespace BrisaLin.Forms
             {
                 this.m_DevList[i] = new SecuGen.FDxSDKPro.Windows.SGFPMDeviceList();
                 m_FPM.GetEnumDeviceInfo(i, this.m_DevList[i]);
-
-                String item = this.m_DevList[i].DevName.ToString() + " : " + this.m_DevList[i].DevID;
-
             }
             // With no reader attached, Load returns here, so the device is never opened and the
             // lookup of stored prints below is skipped too.
@@ -243,12 +237,12 @@ namespace BrisaLin.Forms
 
         void DrawImage(Byte[] imgData, PictureBox picBox)
         {
-            Int32 iError;
+            Int32 gris;
             Bitmap bmp = new Bitmap(m_ImageWidth, m_ImageHeight);
             // The bitmap is attached before it is filled, so Refresh is needed to show the drawn
             // pixels. The one it replaces is released.
             Image anterior = picBox.Image;
-            picBox.Image = (Image)bmp;
+            picBox.Image = bmp;
             anterior?.Dispose();
             for (int i = 0; i < bmp.Width; i++)
             {
@@ -256,12 +250,11 @@ namespace BrisaLin.Forms
                 {
                     // Pixels are stored row by row. Pixel (10, 2) is at 2 × 300 + 10 = 610, and
                     // its byte is used for red, green and blue alike.
-                    iError = imgData[(j * m_ImageWidth) + i];
-                    bmp.SetPixel(i, j, Color.FromArgb(iError, iError, iError));
+                    gris = imgData[(j * m_ImageWidth) + i];
+                    bmp.SetPixel(i, j, Color.FromArgb(gris, gris, gris));
                 }
             }
             picBox.Refresh();
-            return;
         }
        
 

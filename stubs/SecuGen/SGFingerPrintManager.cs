@@ -18,8 +18,6 @@ namespace SecuGen.FDxSDKPro.Windows
 
     public class SGFPMDeviceList
     {
-        public SGFPMDeviceName DevName;
-        public int DevID;
     }
 
     public class SGFPMFingerInfo
@@ -45,12 +43,7 @@ namespace SecuGen.FDxSDKPro.Windows
             return (int)SGFPMError.ERROR_NONE;
         }
 
-        public int GetEnumDeviceInfo(int index, SGFPMDeviceList info)
-        {
-            info.DevName = SGFPMDeviceName.DEV_AUTO;
-            info.DevID = index;
-            return (int)SGFPMError.ERROR_NONE;
-        }
+        public int GetEnumDeviceInfo(int index, SGFPMDeviceList info) => (int)SGFPMError.ERROR_NONE;
 
         public int Init(SGFPMDeviceName name) => (int)SGFPMError.ERROR_NONE;
 
