@@ -105,7 +105,7 @@ namespace BrisaLin.Forms
             this.btnSalir.TabIndex = 10;
             this.btnSalir.Text = "Salir";
             this.btnSalir.Visible = false;
-            this.btnSalir.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
             // 
             // pictureBoxVerify
             // 

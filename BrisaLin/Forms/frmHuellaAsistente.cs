@@ -41,14 +41,14 @@ namespace BrisaLin.Forms
             InitializeComponent();
         }
 
-        public frmHuellaAsistente(string idUser, string identi, string existHuella, string idEmpresa0, string nif, string nombre)
+        public frmHuellaAsistente(string idUser, string identi, string existHuella, string idEmpresa, string nif, string nombre)
         {
             InitializeComponent();
 
             idUsuario = idUser;
             identificadorUser = identi;
             hayhuella = existHuella;
-            idEmpresa = idEmpresa0;
+            this.idEmpresa = idEmpresa;
             documento = nif;
 
             // Only "1" means a fingerprint already exists and switches to editing. Any other
@@ -60,21 +60,21 @@ namespace BrisaLin.Forms
 
         }
 
-        public frmHuellaAsistente(string idUser, string identi, string existHuella, string idEmpresa0, string nif, string nombre,SecuGen.FDxSDKPro.Windows.SGFingerPrintManager xxx)
+        public frmHuellaAsistente(string idUser, string identi, string existHuella, string idEmpresa, string nif, string nombre, SGFingerPrintManager lector)
         {
             InitializeComponent();
 
             idUsuario = idUser;
             identificadorUser = identi;
             hayhuella = existHuella;
-            idEmpresa = idEmpresa0;
+            this.idEmpresa = idEmpresa;
             documento = nif;
 
             if (hayhuella == "1") esNuevo = false;
 
             this.Text = this.Text + nombre;
             // Only this constructor sets m_FPM, and every capture and match call goes through it.
-            m_FPM = xxx;
+            m_FPM = lector;
         }
 
 
@@ -100,7 +100,7 @@ namespace BrisaLin.Forms
         /// Inicializar el sistema de huellas y abrir el lector de huellas
         /// </summary>
 
-        private int OpenDevice(SecuGen.FDxSDKPro.Windows.SGFPMDeviceName device_name, int device_id)
+        private int OpenDevice(SGFPMDeviceName device_name, int device_id)
         {
             Int32 iError = m_FPM.Init(device_name);
             iError = m_FPM.OpenDevice(device_id);
@@ -125,9 +125,9 @@ namespace BrisaLin.Forms
                     // Pixels are stored row by row at one grey byte each, so (x, y) sits at y *
                     // width + x. With a width of 300, pixel (10, 2) is byte 610, and a 300 x 400
                     // image needs 120000 bytes.
-                    int i = imgData[(y * m_ImageWidth) + x];
+                    int gris = imgData[(y * m_ImageWidth) + x];
 
-                    bmp.SetPixel(x, y, Color.FromArgb(i, i, i));
+                    bmp.SetPixel(x, y, Color.FromArgb(gris, gris, gris));
                 }
             }
             picBox.Refresh();
@@ -169,7 +169,7 @@ namespace BrisaLin.Forms
 
                 bool matched = false;
                 bool matched2 = false;
-                SGFPMSecurityLevel secLevel = SecuGen.FDxSDKPro.Windows.SGFPMSecurityLevel.BELOW_NORMAL;
+                SGFPMSecurityLevel secLevel = SGFPMSecurityLevel.BELOW_NORMAL;
 
 
                 //Compara  huella 1
@@ -246,11 +246,11 @@ namespace BrisaLin.Forms
             {
                 pictureBox1.Image = BrisaLin.Properties.Resources.red_11;
 
-                if (iError == 57)
+                if (iError == (int)SGFPMError.ERROR_WRONG_IMAGE)
                 {
                     XtraMessageBox.Show("Fallo en la imagen", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (iError == 54)
+                else if (iError == (int)SGFPMError.ERROR_TIME_OUT)
                     XtraMessageBox.Show("Tiempo de espera agotado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     XtraMessageBox.Show("Error inesperado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -335,13 +335,13 @@ namespace BrisaLin.Forms
             {
                 pictureBox1.Image = BrisaLin.Properties.Resources.red_11;
 
-                // 57 is reported as an image failure and 54 as a timeout. Every other code gets
-                // the generic message.
-                if (iError == 57)
+                // Only a wrong image and a time-out have their own message. Every other code gets
+                // the generic one.
+                if (iError == (int)SGFPMError.ERROR_WRONG_IMAGE)
                 {
                     XtraMessageBox.Show("Fallo en la imagen", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (iError == 54)
+                else if (iError == (int)SGFPMError.ERROR_TIME_OUT)
                     XtraMessageBox.Show("Tiempo de espera agotado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     XtraMessageBox.Show("Error inesperado", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -351,7 +351,7 @@ namespace BrisaLin.Forms
             return huellaOK;
         }
 
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void btnSalir_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -378,16 +378,16 @@ namespace BrisaLin.Forms
             byte[] b_huella2Bitmap = ImageToByte(pictureBoxR2.Image);
 
             //parámetros del servicio que no utilizamos: b_huella1Bitmap, b_huella1Bitmap,            
-            bool id;
+            bool guardado;
             if (esNuevo)
             {
                 // PadLeft only widens, so 7 is sent as "0007" but 12345 stays "12345".
-                id = servicio.Huella_NuevaHuella(m_RegMin1, m_RegMin2, idEmpresa.ToString(), iden.ToString().PadLeft(4, '0'), idUsuario, Program.CODIGO_EMPRESA_ACTIVA);
+                guardado = servicio.Huella_NuevaHuella(m_RegMin1, m_RegMin2, idEmpresa, iden.ToString().PadLeft(4, '0'), idUsuario, Program.CODIGO_EMPRESA_ACTIVA);
             }
             else
-                id = servicio.Huella_EditarHuella(m_RegMin1, m_RegMin2, idEmpresa.ToString(), identificadorUser);
+                guardado = servicio.Huella_EditarHuella(m_RegMin1, m_RegMin2, idEmpresa, identificadorUser);
 
-            if (id == true)
+            if (guardado)
             {
                 this.Cursor = Cursors.Default;
 
@@ -398,12 +398,10 @@ namespace BrisaLin.Forms
                     //Guardamos en el txt de huellas en local
                     using (StreamWriter sw = new StreamWriter(nombreArchivo, true))
                     {
-                        string valores = "";
-
                         // Each record starts with a newline, for example documento "X1", iden 7
                         // and company "3" give "\r\nX1#0007#3". The file therefore ends without a
                         // trailing newline, and the first append leaves an empty first line.
-                        valores = Environment.NewLine + documento + "#" + iden.ToString().PadLeft(4, '0') + "#" + idEmpresa;
+                        string valores = Environment.NewLine + documento + "#" + iden.ToString().PadLeft(4, '0') + "#" + idEmpresa;
 
                         sw.Write(valores);
                         sw.Close();
@@ -424,7 +422,7 @@ namespace BrisaLin.Forms
                 this.Cursor = Cursors.Default;
             }
 
-            return id;
+            return guardado;
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
@@ -439,23 +437,23 @@ namespace BrisaLin.Forms
             bool salir = false;
 
             //Pedimos la primera huella
-            bool iError = false;
+            bool huellaOK = false;
             // This loop makes one attempt. A failed capture sets salir and ends the wizard, and a
             // good one exits through the while condition.
             do
             {
-                iError = PideHuella();
-                if (!iError)
+                huellaOK = PideHuella();
+                if (!huellaOK)
                 {
                     salir = true;
                     break;
                 }
 
-            } while (!iError);
+            } while (!huellaOK);
 
             if (!salir)
             {
-                iError = false;
+                huellaOK = false;
                 pictureBox1.Image = BrisaLin.Properties.Resources.verde_11;
                 label1.Text = "Huella 1 registrada. Retire el dedo";
 
@@ -475,15 +473,15 @@ namespace BrisaLin.Forms
                 // wizard.
                 do
                 {
-                    iError = PideHuella2();
-                    if (!iError)
+                    huellaOK = PideHuella2();
+                    if (!huellaOK)
                     {
                         m_FPM.SetLedOn(false); // Apagar el lector de huellas
                         this.Close();
                         return;
                     }
 
-                } while (!iError);
+                } while (!huellaOK);
 
 
                 //Comprueba que la huella 2 es igual
@@ -493,7 +491,7 @@ namespace BrisaLin.Forms
                 //CoparacionDirecta
                 bool matched = false;
                 int score = 0;
-                SGFPMSecurityLevel secLevel = SecuGen.FDxSDKPro.Windows.SGFPMSecurityLevel.BELOW_NORMAL;
+                SGFPMSecurityLevel secLevel = SGFPMSecurityLevel.BELOW_NORMAL;
 
                 error = m_FPM.MatchTemplate(m_RegMin1, m_RegMin2, secLevel, ref matched);
                 // Only the GetMatchingScore result reaches the error check below, while matched
