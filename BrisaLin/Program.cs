@@ -48,7 +48,7 @@ namespace BrisaLin
             BaseEdit.DefaultErrorIcon = global::System.Drawing.Image.FromStream(typeof(BaseEdit).Assembly.GetManifestResourceStream("DevExpress.XtraEditors.Images.Warning.png"));
             // Has to happen before the first form is constructed so its title bar is skinned too.
             SkinManager.EnableFormSkins();
-            var styleManager = new SkinProject2();
+            new SkinProject2();
             // The skin name has to match a registered skin exactly.
             UserLookAndFeel.Default.SetSkinStyle("Office 2013");
             // Blocks until the main window closes, then the process exits.
